@@ -26,20 +26,20 @@ namespace Camera007_client
             reader.XmlResolver = null;
             // The file is read as a stream. Element names are matched wherever they appear, at any
             // depth and case-sensitively. Unknown elements are ignored. A box whose element is
-            // absent keeps the empty text it was given by the designer. If a name occurs twice,
-            // the later occurrence overwrites the earlier one.
+            // absent or self-closing keeps the empty text it was given by the designer. If a name
+            // occurs twice, the later occurrence overwrites the earlier one unless it is self-closing.
             while (reader.Read())
             {
-                // Only start tags are tested. The Read inside each branch then moves onto the
-                // element's child, which is its text node when the element has content.
-                if (reader.NodeType == XmlNodeType.Element)
+                // Only start tags of elements that are not self-closing are tested. The Read inside
+                // each branch then moves onto the element's child, which is its text node when the
+                // element has content. A self-closing element has no child, and that Read would
+                // consume the next element's start tag.
+                if (reader.NodeType == XmlNodeType.Element && !reader.IsEmptyElement)
                 {
                     if (reader.Name == "station1_internal_sequence1")
                     {
                         // For an element written as <x></x>, this Read lands on the end tag, whose
-                        // Value is an empty string, so the box is cleared. For a self-closing
-                        // element, it lands on whatever node comes next, and the box gets that
-                        // node's Value.
+                        // Value is an empty string, so the box is cleared.
                         reader.Read();
                         // Value is already a string and is used untrimmed, so surrounding
                         // whitespace in the file reaches the box. TextBox.MaxLength (3 here)
